@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 // Les informations générales relatives à un assembly dépendent de
 // l'ensemble d'attributs suivant. Changez les valeurs de ces attributs pour modifier les informations
 // associées à un assembly.
@@ -13,6 +14,7 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyCopyrightAttribute("Copyright ©  2016")]
 [assembly: AssemblyTrademarkAttribute("")]
 [assembly: CLSCompliantAttribute(true)]
+[assembly: InternalsVisibleToAttribute("webbox.Tests")]
 
 // Le GUID suivant est pour l'ID de la typelib si ce projet est exposé à COM.
 [assembly: GuidAttribute("0e2750be-e712-4bfa-a4eb-98f7e5b9561b")]

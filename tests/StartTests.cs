@@ -9,7 +9,7 @@ namespace webbox.Tests
         [Fact]
         public void StartOpensTheMainWindowOnItsStartPage()
         {
-            Program.Run(form =>
+            Program.Start(form =>
             {
                 Assert.IsType<Form1>(form);
                 Assert.Equal("webbox", form.Text);
@@ -18,6 +18,12 @@ namespace webbox.Tests
                     Assert.NotNull(((PictureBox)form.Controls["PictureBox" + i]).Image);
                 Assert.Equal("http://www.google.fr/", form.Controls["TextBox1"].Text);
             });
+        }
+
+        [Fact]
+        public void StartLoadsTheStartPage()
+        {
+            Program.Browse((form, pages) => Assert.Equal(new[] { "http://www.google.fr/" }, pages.Completed));
         }
     }
 }
