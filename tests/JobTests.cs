@@ -18,10 +18,8 @@ namespace webbox.Tests
                     form.TextBox1.Text = address;
                     pages.Click(form.PictureBox5);
                 }
-                string[] opened = { One, Two, "http://webbox.test/three" };
-                Assert.Equal(opened, pages.Started);
-                Assert.Equal(new[] { Start }, pages.Completed.GetRange(0, 1));
-                Assert.Equal(opened, pages.Completed.GetRange(1, 3));
+                Assert.Equal(new[] { One, Two, "http://webbox.test/three" }, pages.Started);
+                Assert.Equal(new[] { Start, One, Two, "http://webbox.test/three" }, pages.Completed);
             });
         }
 
@@ -34,10 +32,11 @@ namespace webbox.Tests
                 pages.Click(form.PictureBox8);
                 form.TextBox2.Text = "";
                 pages.Click(form.PictureBox8);
-                Assert.Equal(new[] {
+                string[] searched = {
                     "http://www.google.com/search?hl=fr&q=chats%20noirs%20%C3%A9t%C3%A9",
-                    "http://www.google.com/search?hl=fr&q=" }, pages.Started);
-                Assert.Equal(pages.Started, pages.Completed.GetRange(1, 2));
+                    "http://www.google.com/search?hl=fr&q=" };
+                Assert.Equal(searched, pages.Started);
+                Assert.Equal(new[] { Start, searched[0], searched[1] }, pages.Completed);
             });
         }
 
