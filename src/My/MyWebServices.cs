@@ -9,6 +9,16 @@ namespace webbox.My {
     
     internal static partial class MyProject {
 
+        private static readonly ThreadSafeObjectProvider<MyWebServices> m_MyWebServicesObjectProvider = new ThreadSafeObjectProvider<MyWebServices>();
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.WebServices")]
+        internal static global::webbox.My.MyProject.MyWebServices WebServices {
+            [global::System.Diagnostics.DebuggerHidden()]
+            get {
+                return m_MyWebServicesObjectProvider.GetInstance;
+            }
+        }
+
         [global::Microsoft.VisualBasic.MyGroupCollectionAttribute("System.Web.Services.Protocols.SoapHttpClientProtocol", "Create__Instance__", "Dispose__Instance__", "")]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         internal sealed class MyWebServices {

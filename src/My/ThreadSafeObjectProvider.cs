@@ -5,16 +5,6 @@ namespace webbox.My {
     
     internal static partial class MyProject {
 
-        private static readonly ThreadSafeObjectProvider<MyWebServices> m_MyWebServicesObjectProvider = new ThreadSafeObjectProvider<MyWebServices>();
-        
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.WebServices")]
-        internal static global::webbox.My.MyProject.MyWebServices WebServices {
-            [global::System.Diagnostics.DebuggerHidden()]
-            get {
-                return m_MyWebServicesObjectProvider.GetInstance;
-            }
-        }
-
         [global::System.Runtime.InteropServices.ComVisible(false)]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         internal sealed class ThreadSafeObjectProvider<T> where T : new() {
