@@ -70,9 +70,7 @@ namespace webbox.My {
                             return new T();
                         }
                         catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null) {
-                            string resourceString;
-                            resourceString = Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                            throw new System.InvalidOperationException(resourceString, ex.InnerException);
+                            throw new System.InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                         }
                     }
                     finally {
@@ -97,7 +95,7 @@ namespace webbox.My {
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Diagnostics.DebuggerHidden()]
